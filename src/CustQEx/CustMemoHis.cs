@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using CommonProg;
 using CustQEx.Common;
+using CustQEx.net.mivalio.proxyd;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace CustQEx {
