@@ -93,6 +93,7 @@ namespace CustQEx {
             this.MemoList.TabIndex = 10;
             this.MemoList.UseCompatibleStateImageBehavior = false;
             this.MemoList.View = System.Windows.Forms.View.Details;
+            this.MemoList.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.searchValue_KeyPress);
             // 
             // 메모1
             // 
@@ -284,17 +285,6 @@ namespace CustQEx {
         /// Raised on the UI thread, so filling MemoList from mListMemo is allowed here.
         /// </summary>
         public void bw_SA_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
-            #region [ error check ]
-            // First, handle the case where the work was canceled.
-            if (e.Cancelled == true) {
-                info.Text = "Canceled!";
-            }
-                // Next, handle the case where an exception was thrown.
-            else if (e.Error != null) {
-                info.Text = "Error:" + e.Error.Message;
-            }
-            #endregion
-
             #region [ SEARCH ]
             if (thread_mode == "search") {
 
@@ -311,6 +301,18 @@ namespace CustQEx {
 
                 timer_OnOff(false, "order");
                 timer.Stop();
+            }
+            #endregion
+
+            #region [ error check ]
+            // After the search block, so that a canceled or failed search does not read as an empty result.
+            // First, handle the case where the work was canceled.
+            if (e.Cancelled == true) {
+                info.Text = "Canceled!";
+            }
+                // Next, handle the case where an exception was thrown.
+            else if (e.Error != null) {
+                info.Text = "Error:" + e.Error.Message;
             }
             #endregion
         }
