@@ -12,14 +12,12 @@ namespace CommonProg {
         private Timer timer = new Timer();
         private int value;
         private int direction = 1;
-        private bool bounce;
         private PainterPathGradient painterObject;
 
         public BusyBar() {
             SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             SetStyle(ControlStyles.UserPaint, true);
             SetStyle(ControlStyles.AllPaintingInWmPaint, true);
-            SetStyle(ControlStyles.ResizeRedraw, true);
 
             this.timer.Interval = 20;
             this.timer.Tick += new EventHandler(this.timer_Tick);
@@ -40,10 +38,7 @@ namespace CommonProg {
         /// <summary>
         /// True: the block turns back at either end. False: it starts again from the first end.
         /// </summary>
-        public bool Bounce {
-            get { return this.bounce; }
-            set { this.bounce = value; }
-        }
+        public bool Bounce { get; set; }
 
         public PainterPathGradient PainterObject {
             get { return this.painterObject; }
@@ -67,7 +62,7 @@ namespace CommonProg {
             }
             int next = this.value + this.direction;
             if (next < 0 || next > 100) {
-                if (this.bounce) {
+                if (this.Bounce) {
                     this.direction = -this.direction;
                     next = this.value + this.direction;
                 }

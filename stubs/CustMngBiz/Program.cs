@@ -34,11 +34,11 @@ public class CustMngBiz(string dataFolder) {
         memos.Columns.Add("Memo");
         memos.Columns.Add("InsertName");
         memos.Columns.Add("InsertDate");
-        var found = db.Tables["CustMemo"]?.AsEnumerable()
+        var found = db.Tables["CustMemo"].AsEnumerable()
             .Where(r => (string)r["CustSeq"] == pCustSeq.ToString() && (string)r["BranchID"] == pBranch)
             .OrderByDescending(r => int.Parse((string)r["Seq"]));
-        foreach (DataRow r in found ?? Enumerable.Empty<DataRow>()) {
-            memos.Rows.Add(int.Parse((string)r["Seq"]), r["Memo"], r["InsertName"], r["InsertDate"]);
+        foreach (DataRow r in found) {
+            memos.Rows.Add(r["Seq"], r["Memo"], r["InsertName"], r["InsertDate"]);
         }
         DataSet result = new DataSet();
         result.Tables.Add(memos);
