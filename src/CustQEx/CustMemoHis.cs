@@ -260,9 +260,9 @@ namespace CustQEx {
 
                 if (custMemo.Tables[0] != null && custMemo.Tables[0].Rows.Count > 0) {
                     foreach (DataRow r in custMemo.Tables[0].Rows) {
-                        // Bare line feeds become CR+LF, the Windows line break. Image index 0 is
-                        // the only image in imageHeight.
-                        ListViewItem listItem = new ListViewItem(r["Memo"].ToString().Replace("\n", "\r\n"), 0);
+                        // Bare line feeds become CR+LF, the Windows line break; a CR+LF stays as it
+                        // is. Image index 0 is the only image in imageHeight.
+                        ListViewItem listItem = new ListViewItem(r["Memo"].ToString().Replace("\r\n", "\n").Replace("\n", "\r\n"), 0);
                         listItem.SubItems.Add(r["InsertName"].ToString());
                         listItem.SubItems.Add(r["InsertDate"].ToString());
                         // Seq is kept as a fourth subitem. With only three columns, Details view
@@ -285,6 +285,17 @@ namespace CustQEx {
         /// Raised on the UI thread, so filling MemoList from mListMemo is allowed here.
         /// </summary>
         public void bw_SA_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
+            #region [ error check ]
+            // First, handle the case where the work was canceled.
+            if (e.Cancelled == true) {
+                info.Text = "Canceled!";
+            }
+                // Next, handle the case where an exception was thrown.
+            else if (e.Error != null) {
+                info.Text = "Error:" + e.Error.Message;
+            }
+            #endregion
+
             #region [ SEARCH ]
             if (thread_mode == "search") {
 
@@ -295,24 +306,15 @@ namespace CustQEx {
                 MemoList.Items.AddRange(mListMemo.ToArray());
                 MemoList.EndUpdate();
 
-                UpdateSendCnt();
+                // A canceled or failed search keeps the text that the error check set.
+                if (e.Cancelled == false && e.Error == null) {
+                    UpdateSendCnt();
+                }
                 btnMode(true, Cursors.Default, Cursors.Hand);
                 proImg.Visible = false;
 
                 timer_OnOff(false, "order");
                 timer.Stop();
-            }
-            #endregion
-
-            #region [ error check ]
-            // After the search block, so that a canceled or failed search does not read as an empty result.
-            // First, handle the case where the work was canceled.
-            if (e.Cancelled == true) {
-                info.Text = "Canceled!";
-            }
-                // Next, handle the case where an exception was thrown.
-            else if (e.Error != null) {
-                info.Text = "Error:" + e.Error.Message;
             }
             #endregion
         }
