@@ -255,8 +255,7 @@ namespace CustQEx {
                 CustMngBiz bizSA = new CustMngBiz();
                 string dbName = CustQEx.Common.Commons.GetDbName(mArea);
 
-                DataSet custMemo = new DataSet();
-                custMemo = bizSA.SelectCustMemo(mCustSeq, mBranchId, dbName);
+                DataSet custMemo = bizSA.SelectCustMemo(mCustSeq, mBranchId, dbName);
 
                 if (custMemo.Tables[0] != null && custMemo.Tables[0].Rows.Count > 0) {
                     foreach (DataRow r in custMemo.Tables[0].Rows) {
@@ -358,8 +357,7 @@ namespace CustQEx {
 
             // The list is emptied before each search, so the count covers only this search's rows.
             mListMemo.Clear();
-            DataTable tables = Commons.GetColumn("memo");
-            mDataTable = tables;
+            mDataTable = Commons.GetColumn("memo");
 
             btnMode(false, Cursors.WaitCursor, Cursors.WaitCursor);
             proImg.Visible = true;
