@@ -342,9 +342,8 @@ namespace CustQEx {
 
         #region [ searchValue_KeyPress ]
         private void searchValue_KeyPress(object sender, KeyPressEventArgs e) {
-            // Character 13 is the Enter key. Marking it handled stops further processing of the
-            // key.
-            if (e.KeyChar == (char)13) {
+            // Marking Enter handled stops further processing of the key.
+            if (e.KeyChar == (char)Keys.Enter) {
                 SearchMemoHis();
                 e.Handled = true;
             }
