@@ -18,8 +18,6 @@ namespace CustQEx.Common {
         }
         
         public ListViewItemComparer(int column, string sort, string type) {
-            this.sort = "asc";
-            this.colType = "";
             this.chk = 1;
             this.col = column;
             this.sort = sort;
